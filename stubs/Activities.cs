@@ -22,9 +22,7 @@ namespace System.Workflow.Activities
     {
         protected override ActivityExecutionStatus Execute(ActivityExecutionContext executionContext)
         {
-            Activity root = this;
-            while (root.Parent != null) root = root.Parent;
-            var branch = Activities.Cast<IfElseBranchActivity>().FirstOrDefault(b => b.Condition == null || b.Condition.Evaluate(root));
+            var branch = Activities.Cast<IfElseBranchActivity>().FirstOrDefault(b => b.Condition == null || b.Condition.Evaluate(Root));
             if (branch == null) return ActivityExecutionStatus.Closed;
             executionContext.Schedule(branch);
             return ActivityExecutionStatus.Executing;
@@ -67,7 +65,7 @@ namespace System.Workflow.Activities
     {
         public ExternalDataEventArgs(Guid instanceId) => InstanceId = instanceId;
 
-        public Guid InstanceId { get; set; }
+        public Guid InstanceId { get; }
     }
 
     public class EventDeliveryFailedException : Exception

@@ -24,19 +24,13 @@ namespace System.Workflow.ComponentModel
     {
         private static readonly Dictionary<(Type, string), DependencyProperty> registered = new();
 
-        private DependencyProperty(string name, Type propertyType)
-        {
-            Name = name;
-            PropertyType = propertyType;
-        }
+        private DependencyProperty(Type propertyType) => PropertyType = propertyType;
 
-        public string Name { get; }
-
-        public Type PropertyType { get; }
+        internal Type PropertyType { get; }
 
         public static DependencyProperty Register(string name, Type propertyType, Type ownerType)
         {
-            var property = new DependencyProperty(name, propertyType);
+            var property = new DependencyProperty(propertyType);
             registered.Add((ownerType, name), property);
             return property;
         }
@@ -61,9 +55,7 @@ namespace System.Workflow.ComponentModel
 
         internal object GetValue(Activity activity)
         {
-            var root = activity;
-            while (root.Parent != null) root = root.Parent;
-            var target = Find(root, Name) ?? throw new InvalidOperationException($"No activity named '{Name}' to bind to.");
+            var target = Find(activity.Root, Name) ?? throw new InvalidOperationException($"No activity named '{Name}' to bind to.");
             var member = target.GetType().GetProperty(Path) ?? throw new InvalidOperationException($"'{Name}' has no member '{Path}'.");
             return member.GetValue(target);
         }
@@ -87,6 +79,9 @@ namespace System.Workflow.ComponentModel
         public string Name { get; set; }
 
         public CompositeActivity Parent { get; internal set; }
+
+        /// <summary>The workflow that this activity is part of.</summary>
+        internal Activity Root => Parent == null ? this : Parent.Root;
 
         public object GetValue(DependencyProperty dependencyProperty)
         {
